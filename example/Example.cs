@@ -12,7 +12,7 @@ class Example
         var timer = new LoadingTimer { otherClip = new AudioClip() };
         timer.transform.parent = new Transform();
         timer.gameObject.components.Add(new AudioSource());
-        foreach (var method in new[] { "Start", "Play1Sound", "Play2Sound", "EndAnimation", "Start" })
+        foreach (var method in new[] { "Start", "Play1Sound", "Play2Sound", "EndAnimation", "EndAnimation", "Start" })
         {
             timer.SendMessage(method);
         }
